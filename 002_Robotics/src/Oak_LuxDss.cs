@@ -10,6 +10,8 @@ using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.ServiceModel.DsspServiceBase;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.Core.DsspHttp;
+using Oak.Usb;
+using Robotics.Proxy;
 
 namespace Robotics
 {
@@ -468,6 +470,44 @@ namespace Robotics
         public string userDeviceName;
         public float frameNumber;
         public int illuminance;
+
+        /// <summary>
+        /// Finds the first Oak Lux sensor unless a device path is given, and reads its user device name
+        /// </summary>
+        public void initialize()
+        {
+            if (string.IsNullOrEmpty(devicePath_))
+            {
+                string[] devicePaths = OakUsb.FindDevices(OakUsb.LuxProductName);
+                if (devicePaths.Length > 0)
+                    devicePath_ = devicePaths[0];
+            }
+            try
+            {
+                userDeviceName = (string)OakUsb.Open(devicePath_).Get(OakParameter.UserDeviceName, true, 0);
+            }
+            catch (OakUsbException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Reads one report from the sensor; false when the sensor cannot be opened or read
+        /// </summary>
+        public bool update()
+        {
+            try
+            {
+                int[] report = OakUsb.Open(devicePath_).ReadReport();
+                frameNumber = report[0];
+                illuminance = report[1];
+                return true;
+            }
+            catch (OakUsbException)
+            {
+                return false;
+            }
+        }
     }
 
     /// <summary>
