@@ -147,6 +147,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AProxyHelperGetsTheServiceReplyAsTheProxyType()
+        {
+            Proxy.Oak_LuxOperations proxy = new Proxy.Oak_LuxOperations();
+            DssRuntime.Connect(proxy, StartService().MainPort);
+            TimeSpan timeout = TimeSpan.FromSeconds(5);
+
+            Assert.Equal(420, Assert.IsType<Proxy.Oak_LuxState>(proxy.Get().Receive(timeout)).Illuminance);
+            Assert.IsType<DefaultUpdateResponseType>(proxy.SetReportRate(new Proxy.SetReportRateQuery { ReportRate = 30, VolatileMem = true }).Receive(timeout));
+            Assert.Equal(30, Assert.IsType<Proxy.GetReportRateResponse>(proxy.GetReportRate(new Proxy.GetReportRateQuery { VolatileMem = true }).Receive(timeout)).ReportRate);
+            Assert.IsType<Fault>(proxy.GetUserChannelName(new Proxy.GetUserChannelNameQuery { Channel = 9 }).Receive(timeout));
+        }
+
+        [Fact]
         public void LookupNamesTheServiceAndDropStopsIt()
         {
             DsspServiceBase service = StartService();
