@@ -146,11 +146,8 @@ namespace Microsoft.Ccr.Core
     {
         public PortSet() : base(new Port<T0>(), new Port<T1>()) { }
 
-        public Port<T0> P0 { get { return (Port<T0>)Ports[0]; } }
-        public Port<T1> P1 { get { return (Port<T1>)Ports[1]; } }
-
-        public void Post(T0 item) { P0.Post(item); }
-        public void Post(T1 item) { P1.Post(item); }
+        public void Post(T0 item) { ((Port<T0>)Ports[0]).Post(item); }
+        public void Post(T1 item) { ((Port<T1>)Ports[1]).Post(item); }
 
         public static explicit operator Choice(PortSet<T0, T1> portSet)
         {

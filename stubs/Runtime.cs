@@ -21,7 +21,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
     /// </summary>
     public abstract class DsspServiceBase
     {
-        private const BindingFlags Fields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         private readonly object _exclusive = new object();
 
         protected DsspServiceBase(DsspServiceCreationPort creationPort)
@@ -43,7 +43,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         /// </summary>
         protected virtual void Start()
         {
-            foreach (FieldInfo field in GetType().GetFields(Fields))
+            foreach (FieldInfo field in GetType().GetFields(Members))
             {
                 ServicePortAttribute servicePort = field.GetCustomAttribute<ServicePortAttribute>();
                 if (servicePort == null)
@@ -53,7 +53,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             }
             foreach (IPort port in MainPort.Ports)
             {
-                MethodInfo handler = GetType().GetMethods(Fields).FirstOrDefault(method =>
+                MethodInfo handler = GetType().GetMethods(Members).FirstOrDefault(method =>
                     method.GetCustomAttribute<ServiceHandlerAttribute>() != null &&
                     method.GetParameters().Length == 1 &&
                     method.GetParameters()[0].ParameterType == port.ItemType);
@@ -88,7 +88,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         /// </summary>
         internal void Launch(string rootDirectory)
         {
-            foreach (FieldInfo field in GetType().GetFields(Fields))
+            foreach (FieldInfo field in GetType().GetFields(Members))
             {
                 InitialStatePartnerAttribute partner = field.GetCustomAttribute<InitialStatePartnerAttribute>();
                 if (partner == null || field.GetCustomAttribute<ServiceStateAttribute>() == null)

@@ -105,16 +105,11 @@ namespace Robotics
         private static void Set(PortSet<DefaultUpdateResponseType, Fault> responsePort, string devicePath,
             OakParameter parameter, bool volatileMem, int channel, object value)
         {
-            try
+            Answer(responsePort, "Set" + parameter, () =>
             {
                 OakUsb.Open(devicePath).Set(parameter, volatileMem, channel, value);
-            }
-            catch (OakUsbException e)
-            {
-                responsePort.Post(Failure("Set" + parameter, e));
-                return;
-            }
-            responsePort.Post(DefaultUpdateResponseType.Instance);
+                return DefaultUpdateResponseType.Instance;
+            });
         }
 
         /// <summary>
@@ -123,25 +118,30 @@ namespace Robotics
         private static void Get<TResponse>(PortSet<TResponse, Fault> responsePort, string devicePath,
             OakParameter parameter, bool volatileMem, int channel, Func<object, TResponse> response)
         {
-            object value;
+            Answer(responsePort, "Get" + parameter,
+                () => response(OakUsb.Open(devicePath).Get(parameter, volatileMem, channel)));
+        }
+
+        /// <summary>
+        /// Posts what the request to the sensor answers, or a Fault when the sensor refuses it or
+        /// cannot be reached
+        /// </summary>
+        private static void Answer<TResponse>(PortSet<TResponse, Fault> responsePort, string operation, Func<TResponse> request)
+        {
+            TResponse response;
             try
             {
-                value = OakUsb.Open(devicePath).Get(parameter, volatileMem, channel);
+                response = request();
             }
             catch (OakUsbException e)
             {
-                responsePort.Post(Failure("Get" + parameter, e));
+                responsePort.Post(Fault.FromCodeSubcodeReason(
+                    FaultCodes.Receiver,
+                    DsspFaultCodes.OperationFailed,
+                    operation + " failed: " + e.Message));
                 return;
             }
-            responsePort.Post(response(value));
-        }
-
-        private static Fault Failure(string operation, OakUsbException e)
-        {
-            return Fault.FromCodeSubcodeReason(
-                FaultCodes.Receiver,
-                DsspFaultCodes.OperationFailed,
-                operation + " failed: " + e.Message);
+            responsePort.Post(response);
         }
     }
 }
