@@ -108,7 +108,7 @@ namespace Example
                 {
                     member.SetValue(body, Convert.ChangeType(pair[1], member.PropertyType, CultureInfo.InvariantCulture));
                 }
-                catch (FormatException)
+                catch (Exception e) when (e is FormatException || e is OverflowException)
                 {
                     return "Bad value " + pair[1] + " for " + pair[0];
                 }

@@ -83,8 +83,8 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         }
 
         /// <summary>
-        /// Loads the [InitialStatePartner] file, when it exists, into the [ServiceState] field, then
-        /// runs the service's own Start.
+        /// Loads the [InitialStatePartner] file into the [ServiceState] field, or leaves null there
+        /// when there is no such file, then runs the service's own Start.
         /// </summary>
         internal void Launch(string rootDirectory)
         {
@@ -94,6 +94,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
                 if (partner == null || field.GetCustomAttribute<ServiceStateAttribute>() == null)
                     continue;
                 string file = Path.Combine(rootDirectory, partner.ServiceUri);
+                field.SetValue(this, null);
                 if (!File.Exists(file))
                     continue;
                 using (Stream stream = File.OpenRead(file))

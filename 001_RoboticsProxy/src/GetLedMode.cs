@@ -16,7 +16,7 @@ namespace Robotics.Proxy
     [XmlType(IncludeInSchema=false)]
     [DisplayName("GetLedMode")]
     [Description("Get the LED mode of the device")]
-    public class GetLedMode : Microsoft.Dss.ServiceModel.Dssp.Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
+    public class GetLedMode : Microsoft.Dss.ServiceModel.Dssp.Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
     {
         #region Constructors
         public GetLedMode()

@@ -570,8 +570,7 @@ namespace Robotics
         {
             if (_state == null)
                 _state = new Oak_LuxState();
-            else
-                _state.initialize();
+            _state.initialize();
             
             #region Lux
 
