@@ -16,7 +16,7 @@ namespace Robotics
         /// <summary>
         /// Looks for the attached Oak Lux sensors and returns how many there are
         /// </summary>
-        public static int Oak_Initialize_a()
+        public static int Oak_Initialize()
         {
             return OakUsb.FindDevices(OakUsb.LuxProductName).Length;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using IntPtr = System.IntPtr;
 
 using W3C.Soap;
 using Microsoft.Ccr.Core;
@@ -440,9 +439,8 @@ namespace Robotics
     {
         public Oak_LuxState()
         {
-            string str = "";
-            devicePath_ = str;
-            userDeviceName = str;
+            devicePath_ = "";
+            userDeviceName = "";
         }
 
         [DataMember]
@@ -574,7 +572,7 @@ namespace Robotics
             
             #region Lux
 
-            OakModule.Oak_Initialize_a();
+            OakModule.Oak_Initialize();
 			
 			#endregion
 
@@ -702,31 +700,31 @@ namespace Robotics
 
 
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
-        public void SetUserChannelNameHandler(SetUserChannelName userDeviceName)
+        public void SetUserChannelNameHandler(SetUserChannelName userChannelName)
         {
-            OakModule.Oak_SetUserChannelName(userDeviceName, _state.devicePath_);
+            OakModule.Oak_SetUserChannelName(userChannelName, _state.devicePath_);
         }
 
 
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
-        public void GetUserChannelNameHandler(GetUserChannelName userDeviceName)
+        public void GetUserChannelNameHandler(GetUserChannelName userChannelName)
         {
-            OakModule.Oak_GetUserChannelName(userDeviceName, _state.devicePath_);
+            OakModule.Oak_GetUserChannelName(userChannelName, _state.devicePath_);
         }
         
         
 
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
-        public void SetSensitivityHandler(SetSensitivity userDeviceName)
+        public void SetSensitivityHandler(SetSensitivity sensitivity)
         {
-            OakModule.Oak_SetSensitivity(userDeviceName, _state.devicePath_);
+            OakModule.Oak_SetSensitivity(sensitivity, _state.devicePath_);
         }
 
 
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
-        public void GetSensitivityHandler(GetSensitivity userDeviceName)
+        public void GetSensitivityHandler(GetSensitivity sensitivity)
         {
-            OakModule.Oak_GetSensitivity(userDeviceName, _state.devicePath_);
+            OakModule.Oak_GetSensitivity(sensitivity, _state.devicePath_);
         }
         #endregion
     }
